@@ -1,0 +1,10 @@
+namespace Gameplay.ItemConfig
+{
+    public class Item
+    {
+    }
+
+    public class Craftable
+    {
+    }
+}
