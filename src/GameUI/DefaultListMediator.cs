@@ -1,4 +1,3 @@
-using GameUI;
 using UnityEngine;
 using UnityEngine.UI;
 
@@ -14,9 +13,7 @@ namespace GameUI
             // Parented under content without keeping world position, so the layout of content
             // places the entry.
             var go = Instantiate(prefab, content, false);
-            var rawBasket = go.GetComponent<ScrollableItemConnector>();
-          
-            return rawBasket;
+            return go.GetComponent<ScrollableItemConnector>();
         }
 
         public override void Show()
