@@ -12,9 +12,8 @@ public class FishingNotification : TopNotification
         // Registered once in Awake, so reusing this notification never stacks click handlers.
         button.onClick.AddListener(() =>
         {
-            PauseStateStartParameter p = new PauseStateStartParameter();
-            p.categoryToOpen = "Collections";
-            Common.Managers.Manager.Get<Common.Managers.StateMachineManager>().PushState<PauseState>(p);
+            Common.Managers.Manager.Get<Common.Managers.StateMachineManager>()
+                .PushState<PauseState>(new PauseStateStartParameter { categoryToOpen = "Collections" });
         });
     }
     public override void SetElement(ShowInformation information)
