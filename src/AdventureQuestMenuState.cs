@@ -3,7 +3,7 @@ using Common.Behaviours;
 using States;
 using UnityEngine;
 
-public class AdventureQuestMenuState :  States.PauseState
+public class AdventureQuestMenuState : PauseState
 {
    public AdventureQuestMenuState()
    {

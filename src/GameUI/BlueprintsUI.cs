@@ -1,6 +1,4 @@
 using Gameplay.ItemConfig;
-using GameUI;
-
 using System;
 using System.Collections.Generic;
 using UnityEngine;
